@@ -1,0 +1,11 @@
+// Stand-in for the outside interop assembly Interop.PiTimeserver, which cannot be had here: only what
+// Interop.Pisdk uses of it.
+namespace Interop.PiTimeserver
+{
+	/// <summary>
+	/// A time; Interop.Pisdk only passes it through.
+	/// </summary>
+	public interface PITime
+	{
+	}
+}
