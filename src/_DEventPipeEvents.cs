@@ -27,6 +27,19 @@ namespace Interop.Pisdk
 	/// side.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DEventPipeEvents_OnNewValueEventHandler();
+	[ComVisible(false)]
+	public delegate void _DEventPipeEvents_OnOverflowEventHandler([In, MarshalAs(UnmanagedType.Struct)] object vtEvent, [In] OverflowCauseConstants Cause);
+
+	/// <summary>
+	/// The events of _DEventPipeEvents as .NET events; adding a handler to one on a COM object
+	/// makes the runtime create the provider named here, which advises a sink for it.
+	/// </summary>
+	[ComEventInterface(typeof(_DEventPipeEvents), typeof(_DEventPipeEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DEventPipeEvents_Event
+	{
+		event _DEventPipeEvents_OnNewValueEventHandler OnNewValue;
+		event _DEventPipeEvents_OnOverflowEventHandler OnOverflow;
+	}
 }

@@ -32,6 +32,22 @@ namespace Interop.Pisdk
 	/// sets.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DServerEvents_OnEditEventHandler([In, MarshalAs(UnmanagedType.Interface)] Interop.Pisdkcommon.NamedValues OldProperties, [In, MarshalAs(UnmanagedType.Interface)] Interop.Pisdkcommon.NamedValues NewProperties);
+	[ComVisible(false)]
+	public delegate void _DServerEvents_OnOpenEventHandler([In, MarshalAs(UnmanagedType.BStr)] String NewUser);
+	[ComVisible(false)]
+	public delegate void _DServerEvents_OnCloseEventHandler([In, MarshalAs(UnmanagedType.BStr)] String OldUser);
+
+	/// <summary>
+	/// The events of _DServerEvents as .NET events; adding a handler to one on a COM object
+	/// makes the runtime create the provider named here, which advises a sink for it.
+	/// </summary>
+	[ComEventInterface(typeof(_DServerEvents), typeof(_DServerEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DServerEvents_Event
+	{
+		event _DServerEvents_OnOpenEventHandler OnOpen;
+		event _DServerEvents_OnCloseEventHandler OnClose;
+		event _DServerEvents_OnEditEventHandler OnEdit;
+	}
 }

@@ -41,21 +41,34 @@ namespace Interop.Pisdk
 	/// Each delegate mirrors the parameter list of its event above; a mismatch breaks event hookup.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DServersEvents_OnAddEventHandler([In, MarshalAs(UnmanagedType.Interface)] Server Server);
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DServersEvents_OnCloseEventHandler([In, MarshalAs(UnmanagedType.Interface)] Server Server, [In, MarshalAs(UnmanagedType.BStr)] String OldUser);
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DServersEvents_OnNewDefaultEventHandler([In, MarshalAs(UnmanagedType.Interface)] Server OldDefault);
 	/// <summary>
 	/// NewUser is marshaled as a BSTR, as in OnOpen.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DServersEvents_OnOpenEventHandler([In, MarshalAs(UnmanagedType.Interface)] Server Server, [In, MarshalAs(UnmanagedType.BStr)] String NewUser);
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DServersEvents_OnRemoveEventHandler([In, MarshalAs(UnmanagedType.Interface)] Server Server);
+	[ComVisible(false)]
+	public delegate void _DServersEvents_OnEditEventHandler([In, MarshalAs(UnmanagedType.Interface)] Server Server, [In, MarshalAs(UnmanagedType.Interface)] Interop.Pisdkcommon.NamedValues OldProperties, [In, MarshalAs(UnmanagedType.Interface)] Interop.Pisdkcommon.NamedValues NewProperties);
+
+	/// <summary>
+	/// The events of _DServersEvents as .NET events; adding a handler to one on a COM object
+	/// makes the runtime create the provider named here, which advises a sink for it.
+	/// </summary>
+	[ComEventInterface(typeof(_DServersEvents), typeof(_DServersEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DServersEvents_Event
+	{
+		event _DServersEvents_OnAddEventHandler OnAdd;
+		event _DServersEvents_OnRemoveEventHandler OnRemove;
+		event _DServersEvents_OnNewDefaultEventHandler OnNewDefault;
+		event _DServersEvents_OnOpenEventHandler OnOpen;
+		event _DServersEvents_OnCloseEventHandler OnClose;
+		event _DServersEvents_OnEditEventHandler OnEdit;
+	}
 }
