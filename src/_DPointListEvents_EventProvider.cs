@@ -1,0 +1,33 @@
+namespace Interop.Pisdk
+{
+	using System.Runtime.InteropServices;
+
+
+	/// <summary>
+	/// The rest of _DPointListEvents_EventProvider (Pisdk.cs): what Dispose calls, and the
+	/// _DPointListEvents_Event members that callers reach.
+	/// </summary>
+	internal sealed partial class _DPointListEvents_EventProvider
+	{
+		/// <summary>
+		/// Unadvises every sink still advised and releases the connection point, so nothing is left
+		/// connected once the provider is disposed.
+		/// </summary>
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if ((object) m_ConnectionPoint != null)
+				{
+					foreach (_DPointListEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+	}
+}
