@@ -23,35 +23,32 @@ namespace Stubs
 		// argument each, and nothing of the project's calls them.
 		private delegate int UncalledMethod(IntPtr self, IntPtr pOut);
 
-		// Native code calls these delegates through the table; the field keeps them alive.
-		private readonly Delegate[] m_Slots;
+		// The slots, in IConnectionPoint's order. They are static, like the table, because a
+		// wrapper's finalizer may still call Release after its connection point is gone.
+		private static readonly Delegate[] s_Slots =
+		{
+			new QueryInterfaceMethod(QueryInterface),
+			new RefCountMethod(self => 1),
+			new RefCountMethod(self => 1),
+			new UncalledMethod((self, pOut) => E_NOTIMPL),
+			new UncalledMethod((self, pOut) => E_NOTIMPL),
+			new AdviseMethod((IntPtr self, IntPtr pUnkSink, out int pdwCookie) => From(self).Advise(pUnkSink, out pdwCookie)),
+			new UnadviseMethod((self, dwCookie) => From(self).Unadvise(dwCookie)),
+			new UncalledMethod((self, pOut) => E_NOTIMPL),
+		};
+		private static readonly IntPtr s_Table = MakeTable();
+
+		// The COM object: the table's address, then a handle to this connection point.
 		private readonly IntPtr m_Block;
 		private readonly Dictionary<int, object> m_Sinks = new Dictionary<int, object>();
 		private int m_NextCookie;
-		private int m_RefCount;
 
 		internal ComConnectionPoint(Type eventInterface)
 		{
 			EventInterface = eventInterface;
-			UncalledMethod uncalled = (self, pOut) => E_NOTIMPL;
-			m_Slots = new Delegate[]
-			{
-				new QueryInterfaceMethod(QueryInterface),
-				new RefCountMethod(self => ++m_RefCount),
-				new RefCountMethod(self => --m_RefCount),
-				uncalled,
-				uncalled,
-				new AdviseMethod(Advise),
-				new UnadviseMethod(Unadvise),
-				uncalled,
-			};
-			IntPtr table = Marshal.AllocHGlobal(IntPtr.Size * m_Slots.Length);
-			for (int i = 0; i < m_Slots.Length; i++)
-			{
-				Marshal.WriteIntPtr(table, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(m_Slots[i]));
-			}
-			m_Block = Marshal.AllocHGlobal(IntPtr.Size);
-			Marshal.WriteIntPtr(m_Block, table);
+			m_Block = Marshal.AllocHGlobal(2 * IntPtr.Size);
+			Marshal.WriteIntPtr(m_Block, s_Table);
+			Marshal.WriteIntPtr(m_Block, IntPtr.Size, GCHandle.ToIntPtr(GCHandle.Alloc(this)));
 		}
 
 		internal Type EventInterface { get; }
@@ -60,25 +57,32 @@ namespace Stubs
 
 		internal UCOMIConnectionPoint ToComObject() => (UCOMIConnectionPoint) Marshal.GetObjectForIUnknown(m_Block);
 
-		private int QueryInterface(IntPtr self, ref Guid riid, out IntPtr ppv)
+		private static IntPtr MakeTable()
 		{
-			if (riid == IID_IUnknown || riid == typeof(UCOMIConnectionPoint).GUID)
+			IntPtr table = Marshal.AllocHGlobal(IntPtr.Size * s_Slots.Length);
+			for (int i = 0; i < s_Slots.Length; i++)
 			{
-				ppv = self;
-				m_RefCount++;
-				return S_OK;
+				Marshal.WriteIntPtr(table, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(s_Slots[i]));
 			}
-			ppv = IntPtr.Zero;
-			return E_NOINTERFACE;
+			return table;
 		}
 
-		private int Advise(IntPtr self, IntPtr pUnkSink, out int pdwCookie)
+		private static ComConnectionPoint From(IntPtr self) => (ComConnectionPoint) GCHandle.FromIntPtr(Marshal.ReadIntPtr(self, IntPtr.Size)).Target;
+
+		private static int QueryInterface(IntPtr self, ref Guid riid, out IntPtr ppv)
+		{
+			bool known = riid == IID_IUnknown || riid == typeof(UCOMIConnectionPoint).GUID;
+			ppv = known ? self : IntPtr.Zero;
+			return known ? S_OK : E_NOINTERFACE;
+		}
+
+		private int Advise(IntPtr pUnkSink, out int pdwCookie)
 		{
 			pdwCookie = ++m_NextCookie;
 			m_Sinks.Add(pdwCookie, Marshal.GetObjectForIUnknown(pUnkSink));
 			return S_OK;
 		}
 
-		private int Unadvise(IntPtr self, int dwCookie) => m_Sinks.Remove(dwCookie) ? S_OK : CONNECT_E_NOCONNECTION;
+		private int Unadvise(int dwCookie) => m_Sinks.Remove(dwCookie) ? S_OK : CONNECT_E_NOCONNECTION;
 	}
 }
