@@ -4,8 +4,7 @@ namespace Interop.Pisdk
 
 
 	/// <summary>
-	/// The rest of _DPIPointsEvents_EventProvider (Pisdk.cs): what Dispose calls, and the
-	/// _DPIPointsEvents_Event members that callers reach.
+	/// The rest of _DPIPointsEvents_EventProvider (Pisdk.cs): what Dispose calls.
 	/// </summary>
 	internal sealed partial class _DPIPointsEvents_EventProvider
 	{

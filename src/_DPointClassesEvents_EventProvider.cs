@@ -4,8 +4,7 @@ namespace Interop.Pisdk
 
 
 	/// <summary>
-	/// The rest of _DPointClassesEvents_EventProvider (Pisdk.cs): what Dispose calls, and the
-	/// _DPointClassesEvents_Event members that callers reach.
+	/// The rest of _DPointClassesEvents_EventProvider (Pisdk.cs): what Dispose calls.
 	/// </summary>
 	internal sealed partial class _DPointClassesEvents_EventProvider
 	{

@@ -4,8 +4,7 @@ namespace Interop.Pisdk
 
 
 	/// <summary>
-	/// The rest of _DPointListEvents_EventProvider (Pisdk.cs): what Dispose calls, and the
-	/// _DPointListEvents_Event members that callers reach.
+	/// The rest of _DPointListEvents_EventProvider (Pisdk.cs): what Dispose calls.
 	/// </summary>
 	internal sealed partial class _DPointListEvents_EventProvider
 	{
