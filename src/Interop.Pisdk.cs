@@ -104,7 +104,7 @@ namespace Interop.Pisdk {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int tempCount = m_aEventSinkHelpers.Count;
+                    int tempCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     // The loop is bounded by the count taken before any removal. It breaks right
                     // after the first match, so one remove call drops only one subscription, even
                     // when the same delegate was added twice.
@@ -171,7 +171,7 @@ namespace Interop.Pisdk {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int tempCount = m_aEventSinkHelpers.Count;
+                    int tempCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     for (int index = 0; (index < tempCount); index++) {
                         Interop.Pisdk._DServersEvents_SinkHelper tempSinkHelper = ((Interop.Pisdk._DServersEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_OnCloseDelegate != null) 
@@ -220,7 +220,7 @@ namespace Interop.Pisdk {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int tempCount = m_aEventSinkHelpers.Count;
+                    int tempCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     for (int index = 0; (index < tempCount); index++) {
                         Interop.Pisdk._DServersEvents_SinkHelper tempSinkHelper = ((Interop.Pisdk._DServersEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_OnOpenDelegate != null) 
@@ -270,7 +270,7 @@ namespace Interop.Pisdk {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int tempCount = m_aEventSinkHelpers.Count;
+                    int tempCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     for (int index = 0; (index < tempCount); index++) {
                         Interop.Pisdk._DServersEvents_SinkHelper tempSinkHelper = ((Interop.Pisdk._DServersEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_OnNewDefaultDelegate != null) 
@@ -320,7 +320,7 @@ namespace Interop.Pisdk {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int tempCount = m_aEventSinkHelpers.Count;
+                    int tempCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     for (int index = 0; (index < tempCount); index++) {
                         Interop.Pisdk._DServersEvents_SinkHelper tempSinkHelper = ((Interop.Pisdk._DServersEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_OnRemoveDelegate != null) 
@@ -369,7 +369,7 @@ namespace Interop.Pisdk {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int tempCount = m_aEventSinkHelpers.Count;
+                    int tempCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     for (int index = 0; (index < tempCount); index++) {
                         Interop.Pisdk._DServersEvents_SinkHelper tempSinkHelper = ((Interop.Pisdk._DServersEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_OnAddDelegate != null) 

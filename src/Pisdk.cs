@@ -147,7 +147,7 @@ namespace Interop.Pisdk
 		{
 			lock (this)
 			{
-				int len = m_aEventSinkHelpers.Count;
+				int len = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					_DServerEvents_SinkHelper tmpSinkHelper = (_DServerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -208,7 +208,7 @@ namespace Interop.Pisdk
 			{
 				// The count is read once; the loop breaks right after RemoveAt, so the shrunk list
 				// is never indexed past its end.
-				int len = m_aEventSinkHelpers.Count;
+				int len = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					_DServerEvents_SinkHelper tmpSinkHelper = (_DServerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -261,7 +261,7 @@ namespace Interop.Pisdk
 			{
 				// Same removal pattern as remove_OnEdit; only sinks whose OnOpen delegate equals
 				// the handler are matched.
-				int len = m_aEventSinkHelpers.Count;
+				int len = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					_DServerEvents_SinkHelper tmpSinkHelper = (_DServerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -856,7 +856,7 @@ namespace Interop.Pisdk
 			{
 				// The sink list and the connection point are shared by both pipe events, so
 				// removing the last sink of either kind disconnects both.
-				int len = m_aEventSinkHelpers.Count;
+				int len = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					_DEventPipeEvents_SinkHelper tmpSinkHelper = (_DEventPipeEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -909,7 +909,7 @@ namespace Interop.Pisdk
 			{
 				// Same removal pattern; only sinks whose OnOverflow delegate equals the handler
 				// are matched.
-				int len = m_aEventSinkHelpers.Count;
+				int len = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					_DEventPipeEvents_SinkHelper tmpSinkHelper = (_DEventPipeEvents_SinkHelper) m_aEventSinkHelpers[i];

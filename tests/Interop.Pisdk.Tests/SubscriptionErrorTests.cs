@@ -37,6 +37,27 @@ namespace Interop.Pisdk.Tests
 		}
 
 		[Fact]
+		public void RemovingBeforeAnyAddOrAfterTheLastRemovalChangesNothing()
+		{
+			var servers = ComEvents.For<_DServersEvents_Event>(new ComEventSource(Events));
+			var pipe = ComEvents.For<_DEventPipeEvents_Event>(new ComEventSource(typeof(_DEventPipeEvents)));
+			var source = new ComEventSource(typeof(_DServerEvents));
+			var server = ComEvents.For<_DServerEvents_Event>(source);
+			var opened = new List<string>();
+			_DServerEvents_OnOpenEventHandler onOpen = opened.Add;
+
+			servers.OnAdd -= server => { };
+			pipe.OnNewValue -= () => { };
+			server.OnOpen += onOpen;
+			server.OnOpen -= onOpen;
+			server.OnOpen -= onOpen;
+			server.OnOpen += onOpen;
+			source.Raise(typeof(_DServerEvents), "OnOpen", "alice");
+
+			Assert.Equal(new[] { "alice" }, opened);
+		}
+
+		[Fact]
 		public void AHandlerAddedTwiceIsCalledTwiceAndOneRemovalLeavesOneCall()
 		{
 			var source = new ComEventSource(Events);
