@@ -6,7 +6,7 @@ using System.Collections;
 namespace Interop.Pisdk
 {
     /// <summary>
-    /// The indexer returns a PointValueList, the same element type as PointValueLists.
+    /// The indexer returns a PointValue, one point's value, as PointValueLists returns a PointValueList.
     /// </summary>
     [ComImport, Guid("F293A83D-D998-11D3-853F-00C04F45D1DA"), TypeLibType((short) 0x10C0)]
     public interface PointValues : IEnumerable
@@ -17,7 +17,7 @@ namespace Interop.Pisdk
         /// The key marshals as a VARIANT, so its interpretation is left to the COM object.
         /// </summary>
         [DispId(0)]
-        PointValueList this[[MarshalAs(UnmanagedType.Struct), In] object key] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
+        PointValue this[[MarshalAs(UnmanagedType.Struct), In] object key] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
 
         [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -21,5 +21,18 @@ namespace Interop.Pisdk.Tests
 				Assert.Contains(bound.GetInterfaces(), type => type.IsImport && type.GUID == bound.GUID);
 			}
 		}
+
+		[Fact]
+		public void ACollectionsIndexerReturnsTheInterfaceNamedByItsSingular()
+		{
+			var assembly = typeof(PointValues).Assembly;
+			Func<Type, Type> singular = type => assembly.GetType(type.FullName.Remove(type.FullName.Length - 1));
+			var collections = assembly.GetTypes().Where(type => type.IsInterface && type.IsImport && type.Name.EndsWith("s")
+				&& type.GetProperty("Item") != null && singular(type) != null).ToList();
+
+			Assert.Contains(typeof(PointValues), collections);
+			foreach (Type collection in collections)
+				Assert.Equal(singular(collection), collection.GetProperty("Item").PropertyType);
+		}
 	}
 }
