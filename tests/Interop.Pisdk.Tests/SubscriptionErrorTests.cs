@@ -28,7 +28,7 @@ namespace Interop.Pisdk.Tests
 			var added = new List<Server>();
 			servers.OnAdd += added.Add;
 
-			servers.OnAdd -= server => { };
+			servers.OnAdd -= other => { };
 			servers.OnRemove -= added.Add;
 			source.Raise(Events, "OnAdd", Fake.Of<Server>());
 
@@ -46,7 +46,7 @@ namespace Interop.Pisdk.Tests
 			var opened = new List<string>();
 			_DServerEvents_OnOpenEventHandler onOpen = opened.Add;
 
-			servers.OnAdd -= server => { };
+			servers.OnAdd -= other => { };
 			pipe.OnNewValue -= () => { };
 			server.OnOpen += onOpen;
 			server.OnOpen -= onOpen;
