@@ -614,5 +614,4 @@ namespace Interop.Pisdk
         /// </summary>
         pseNOSTATESETPARENT = unchecked((int)0x80040630),
     }
-
 }
