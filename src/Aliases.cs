@@ -10,7 +10,7 @@ namespace Interop.Pisdk {
     /// </summary>
     [ComImport()]
     [Guid("CA8E50B1-168E-11D2-BEE7-0060B0290178")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Aliases : System.Collections.IEnumerable {
         
         /// <summary>
@@ -43,7 +43,7 @@ namespace Interop.Pisdk {
         /// IEnumVARIANT into a managed IEnumerator, so foreach works over the aliases.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +

@@ -20,10 +20,10 @@ namespace Interop.Pisdk
     public class ChunkyListClass : _ChunkyList, ChunkyList, ISlimFast, IRefresh
     {
         /// <summary>
-        /// TypeLibFunc 1 marks this member restricted; the custom marshaler turns the COM
+        /// FRestricted marks this member restricted; the custom marshaler turns the COM
         /// IEnumVARIANT into a .NET IEnumerator so foreach works.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();

@@ -25,14 +25,14 @@ namespace Interop.Pisdk
         [DispId(1)]
         int MaxCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
         /// <summary>
-        /// TypeLibFunc 0x40 hides these getters from type browsers; the setters stay visible.
+        /// FHidden hides these getters from type browsers; the setters stay visible.
         /// </summary>
         [DispId(2)]
-        int NotifyThreshold { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        int NotifyThreshold { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
         [DispId(3)]
-        int MaxNotifyFrequency { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
+        int MaxNotifyFrequency { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
         [DispId(4)]
-        bool SuppressOutOfOrder { [TypeLibFunc(0x40), DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool SuppressOutOfOrder { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(5)]
         EventPipeEvents Events { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
@@ -57,7 +57,7 @@ namespace Interop.Pisdk
         /// Hidden from browsers. Count is passed by reference in both directions, so the server can
         /// change it.
         /// </summary>
-        [DispId(9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Put([In, Out] ref int Count, [In] ref object[] piEvents);
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
         void SetFilter([In, MarshalAs(UnmanagedType.Interface)] NamedValues pFilter);

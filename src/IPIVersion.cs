@@ -8,11 +8,11 @@ namespace Interop.Pisdk
 	using Interop.Pisdkcommon;
 
 	/// <summary>
-	/// TypeLibType 0x10C0 marks a dual, dispatchable interface, so members are reached by these
+	/// The TypeLibType flags mark a dual, dispatchable interface, so members are reached by these
 	/// DispIds. Declaration order must also match the native vtable, because early-bound calls go
 	/// through slots in that order.
 	/// </summary>
-	[ComImport, Guid("A874ACE1-8717-11D3-BA43-00C04F428C95"), TypeLibType((short)0x10C0)]
+	[ComImport, Guid("A874ACE1-8717-11D3-BA43-00C04F428C95"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("VersionString")]
 	public interface IPIVersion
 	{

@@ -6,10 +6,10 @@ namespace Interop.Pisdk
 	using Interop.Pisdkcommon;
 
 	/// <summary>
-	/// InterfaceType 1 makes this an IUnknown-only interface with no DispIds, so calls depend only
+	/// InterfaceIsIUnknown makes this an IUnknown-only interface with no DispIds, so calls depend only
 	/// on method order. Keep the two methods in their present order.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x100), Guid("4CCAEAF1-FCE8-11D3-8543-00C04F45D1DA"), InterfaceType((short)1)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("4CCAEAF1-FCE8-11D3-8543-00C04F45D1DA"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IPointAttributes
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]

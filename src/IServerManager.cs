@@ -4,7 +4,7 @@ namespace Interop.Pisdk
 	using System.Runtime.CompilerServices;
 	using System;
 
-	[ComImport, Guid("9B8DE82A-B922-4BC4-B299-49EC64A5871A"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("9B8DE82A-B922-4BC4-B299-49EC64A5871A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IServerManager
 	{
 		/// <summary>

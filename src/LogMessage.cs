@@ -5,7 +5,7 @@ namespace Interop.Pisdk
 	using System.Reflection;
 	using System;
 
-	[ComImport, TypeLibType((short)0x10C0), DefaultMember("message"), Guid("C237C0E2-725D-11D1-BD6E-0060B0290178")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), DefaultMember("message"), Guid("C237C0E2-725D-11D1-BD6E-0060B0290178")]
 	public interface LogMessage
 	{
 		[DispId(0)]

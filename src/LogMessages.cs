@@ -4,7 +4,7 @@ namespace Interop.Pisdk
 	using System.Runtime.CompilerServices;
 	using System;
 
-	[ComImport, Guid("C237C0E3-725D-11D1-BD6E-0060B0290178"), TypeLibType((short)0x10C0)]
+	[ComImport, Guid("C237C0E3-725D-11D1-BD6E-0060B0290178"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface LogMessages : System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Interop.Pisdk
 		/// marshaler, so foreach over LogMessages works. The marshaler type name is resolved at run
 		/// time, so the assembly string must stay exact.
 		/// </summary>
-		[DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 	}
 }

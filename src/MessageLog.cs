@@ -6,7 +6,7 @@ namespace Interop.Pisdk
 	using System;
 	using Interop.Pisdkcommon;
 
-	[ComImport, DefaultMember("PutString"), Guid("C237C0E1-725D-11D1-BD6E-0060B0290178"), TypeLibType((short)0x10C0)]
+	[ComImport, DefaultMember("PutString"), Guid("C237C0E1-725D-11D1-BD6E-0060B0290178"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface MessageLog
 	{
 		[DispId(0), MethodImpl(MethodImplOptions.InternalCall)]

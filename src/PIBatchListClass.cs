@@ -9,7 +9,7 @@ namespace Interop.Pisdk
     /// COM coclass wrapper with no class interface of its own, so members are reached through the
     /// implemented interfaces; every body is supplied by the runtime through the COM object.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("7C67ED9B-324B-425C-82C2-00FC781840A2"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("7C67ED9B-324B-425C-82C2-00FC781840A2"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PIBatchListClass : _PIBatchList, PIBatchList, Interop.Pisdkcommon.ISlimFast, Interop.Pisdkcommon.IRefresh, IEnumerable
     {
         /// <summary>
@@ -17,7 +17,7 @@ namespace Interop.Pisdk
         /// IEnumVARIANT into an IEnumerator so foreach works over the list.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Insert([MarshalAs(UnmanagedType.Interface), In] PIBatch pBatch);

@@ -9,7 +9,7 @@ namespace Interop.Pisdk
     /// Dual interface over the COM batch collection; dispatch ids must stay as declared or
     /// late-bound calls reach the wrong member.
     /// </summary>
-    [TypeLibType((short) 0x10c0), Guid("D782D4AB-944C-4ED7-A349-F83BC68995FC"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("D782D4AB-944C-4ED7-A349-F83BC68995FC"), ComImport]
     public interface PIBatches : IEnumerable
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Interop.Pisdk
         [DispId(1)]
         int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         IEnumerator GetEnumerator();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         void Insert([In, MarshalAs(UnmanagedType.Interface)] PIBatch pBatch);

@@ -11,7 +11,7 @@ namespace Interop.Pisdk
     /// DefaultMember makes CampaignID the value a late-bound caller gets when using the campaign
     /// object itself.
     /// </summary>
-    [TypeLibType((short) 0x10c0), Guid("0001D6BC-7CDE-4D16-8455-593628719242"), DefaultMember("CampaignID"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0001D6BC-7CDE-4D16-8455-593628719242"), DefaultMember("CampaignID"), ComImport]
     public interface PICampaign
     {
         [DispId(0)]

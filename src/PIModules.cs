@@ -9,7 +9,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0137BA4A-C6CF-11D2-9EDF-080009DC954F")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PIModules : System.Collections.IEnumerable
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace Interop.Pisdk
         /// method.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantM" +
             "arshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken" +

@@ -8,7 +8,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("72AE6733-602E-11D1-BD64-0060B0290178")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Name")]
     public interface PIPoint
     {
@@ -72,11 +72,11 @@ namespace Interop.Pisdk
         int Style
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [global::System.Runtime.InteropServices.DispIdAttribute(6)]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [global::System.Runtime.InteropServices.DispIdAttribute(6)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;

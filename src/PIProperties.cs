@@ -8,7 +8,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("12F8D021-B419-11D3-BA4B-00C04F428C95")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PIProperties : System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(0)]
@@ -33,7 +33,7 @@ namespace Interop.Pisdk
         /// it here in the same way.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantM" +
             "arshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken" +

@@ -8,7 +8,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("12F8D022-B419-11D3-BA4B-00C04F428C95")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Value")]
     public interface PIProperty
     {

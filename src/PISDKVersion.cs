@@ -39,11 +39,11 @@ namespace Interop.Pisdk
         string Path { [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
-        /// TypeLibFunc(1) marks this member as restricted, so it is hidden from scripting clients.
+        /// FRestricted marks this member as restricted, so it is hidden from scripting clients.
         /// </summary>
-        [DispId(6), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(6), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double L2D([In] int L);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         int D2L([In] double D);
     }
 }

@@ -6,7 +6,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("48B118EF-07D2-11D3-9EE6-080009DC954F")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PITransferRecordDB
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Interop.Pisdk
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("399B78C0-0A64-4185-BBB5-CA20E1908023")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class PITransferRecordListClass : global::Interop.Pisdk._PITransferRecordList, Interop.Pisdk.PITransferRecordList, global::Interop.Pisdkcommon.ISlimFast, global::Interop.Pisdkcommon.IRefresh, global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -17,7 +17,7 @@ namespace Interop.Pisdk
         /// list.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]

@@ -6,7 +6,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("114D0B41-CAB7-11D2-9A4B-0080C71AFE8D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("BatchID")]
     public interface PIUnitBatch
     {

@@ -7,7 +7,7 @@ namespace Interop.Pisdk
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A0B165C8-1022-4507-9083-5E0A888B0C71")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PIUnitBatchListClass : global::Interop.Pisdk._PIUnitBatchList, Interop.Pisdk.PIUnitBatchList, global::Interop.Pisdkcommon.ISlimFast, global::Interop.Pisdkcommon.IRefresh, global::System.Collections.IEnumerable
     {
@@ -16,7 +16,7 @@ namespace Interop.Pisdk
         /// .NET IEnumerator so foreach works over the unit batches.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]

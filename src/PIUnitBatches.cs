@@ -9,7 +9,7 @@ namespace Interop.Pisdk
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("114D0B42-CAB7-11D2-9A4B-0080C71AFE8D")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PIUnitBatches : System.Collections.IEnumerable
     {
 
@@ -39,7 +39,7 @@ namespace Interop.Pisdk
         /// IEnumVARIANT so foreach works; changing the id or the marshaler breaks enumeration.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +

@@ -4,14 +4,14 @@ namespace Interop.Pisdk
 {
 
     /// <summary>
-    /// Coclass for a single time-stamped value. Value is the default member, and ClassInterface(0)
+    /// Coclass for a single time-stamped value. Value is the default member, and ClassInterfaceType.None
     /// means no class interface is generated; calls go through _PIValue and PIValue.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Reflection.DefaultMemberAttribute("Value")]
     [System.Runtime.InteropServices.Guid("13029331-DDAF-11D3-853F-00C04F45D1DA")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PIValueClass : _PIValue, PIValue
     {
 

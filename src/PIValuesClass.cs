@@ -8,8 +8,8 @@ namespace Interop.Pisdk
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("13029332-DDAF-11D3-853F-00C04F45D1DA")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PIValuesClass : _PIValues, PIValues, System.Collections.IEnumerable
     {
 
@@ -18,7 +18,7 @@ namespace Interop.Pisdk
         /// marshaler must stay as they are.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]

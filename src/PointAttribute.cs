@@ -10,7 +10,7 @@ namespace Interop.Pisdk
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("72AE673D-602E-11D1-BD64-0060B0290178")]
     [System.Reflection.DefaultMemberAttribute("Value")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PointAttribute
     {
 

@@ -10,7 +10,7 @@ namespace Interop.Pisdk
     /// Dispatch-capable, nonextensible COM collection of a tag's attributes; member order and
     /// DispIds must match the type library, because calls are bound by vtable slot and dispatch id.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10C0), Guid("72AE6738-602E-11D1-BD64-0060B0290178")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("72AE6738-602E-11D1-BD64-0060B0290178")]
     public interface PointAttributes : IEnumerable
     {
         [DispId(1)]
@@ -28,7 +28,7 @@ namespace Interop.Pisdk
         /// DispId -4 is the COM enumerator slot; the custom marshaler wraps the returned enumerator
         /// so foreach works over the collection.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(3)]

@@ -10,7 +10,7 @@ namespace Interop.Pisdk
     /// COM collection of tag classes; its Parent is typed as Server, unlike the untyped parent on
     /// the attribute collection.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10C0), Guid("E56BEEA8-60FB-11D1-BD64-0060B0290178")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E56BEEA8-60FB-11D1-BD64-0060B0290178")]
     public interface PointClasses : IEnumerable
     {
         [DispId(1)]
@@ -30,7 +30,7 @@ namespace Interop.Pisdk
         /// Exposes the COM enumerator so foreach works; the custom marshaler performs the
         /// conversion.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>

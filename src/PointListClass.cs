@@ -10,7 +10,7 @@ namespace Interop.Pisdk
     /// Runtime-callable wrapper class; every member is an extern bound to the COM object, so the
     /// method order and DispIds here must line up with the interfaces it implements.
     /// </summary>
-    [ComImport, ComSourceInterfaces("Interop.Pisdk._DPointListEvents\0\0"), TypeLibType((short) 2), ClassInterface((short) 0), Guid("EF9DDE16-265F-11D2-80F4-00A0240B7FDC")]
+    [ComImport, ComSourceInterfaces("Interop.Pisdk._DPointListEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("EF9DDE16-265F-11D2-80F4-00A0240B7FDC")]
     public class PointListClass : _PointList, PointList, _DPointListEvents_Event, ISlimFast, IRefresh, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -26,7 +26,7 @@ namespace Interop.Pisdk
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern void Merge([MarshalAs(UnmanagedType.Interface), In] PointList ListToMerge);
-        [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

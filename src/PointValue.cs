@@ -9,7 +9,7 @@ namespace Interop.Pisdk
     /// DefaultMember makes PIValue the member reached when a late-bound caller uses the object
     /// itself.
     /// </summary>
-    [ComImport, DefaultMember("PIValue"), TypeLibType((short) 0x10C0), Guid("F293A83B-D998-11D3-853F-00C04F45D1DA")]
+    [ComImport, DefaultMember("PIValue"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("F293A83B-D998-11D3-853F-00C04F45D1DA")]
     public interface PointValue
     {
         [DispId(0)]

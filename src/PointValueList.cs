@@ -9,7 +9,7 @@ namespace Interop.Pisdk
     /// DefaultMember makes PIValues the member reached when a late-bound caller uses the object
     /// itself.
     /// </summary>
-    [ComImport, DefaultMember("PIValues"), TypeLibType((short) 0x10C0), Guid("F293A83F-D998-11D3-853F-00C04F45D1DA")]
+    [ComImport, DefaultMember("PIValues"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("F293A83F-D998-11D3-853F-00C04F45D1DA")]
     public interface PointValueList
     {
         [DispId(0)]

@@ -8,7 +8,7 @@ namespace Interop.Pisdk
     /// <summary>
     /// Each entry pairs one tag with its list of values.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10C0), Guid("F293A83E-D998-11D3-853F-00C04F45D1DA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("F293A83E-D998-11D3-853F-00C04F45D1DA")]
     public interface PointValueLists : IEnumerable
     {
         [DispId(1)]
@@ -23,7 +23,7 @@ namespace Interop.Pisdk
         /// <summary>
         /// The COM enumerator slot, wrapped by the custom marshaler so foreach works.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }

@@ -8,7 +8,7 @@ namespace Interop.Pisdk
 	/// order. Inserting, removing or reordering members shifts every later slot and calls the wrong
 	/// native method, even though the DispIds still match.
 	/// </summary>
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Runtime.InteropServices.TypeLibTypeFlags)((global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible))))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
 	[global::System.Runtime.InteropServices.GuidAttribute("3BCB2DC6-5F66-11D1-BD64-0060B0290178")]
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Reflection.DefaultMemberAttribute("Name")]

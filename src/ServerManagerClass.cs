@@ -8,7 +8,7 @@ namespace Interop.Pisdk
     /// fails.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("DE33A3A6-A00D-4147-9D1D-A00996515C31")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Runtime.InteropServices.TypeLibTypeFlags)((global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate))))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.ComImport()]
 	public class ServerManagerClass : IServerManager, ServerManager

@@ -5,7 +5,7 @@ namespace Interop.Pisdk
 	/// <summary>
 	/// Same dual, non-extensible layout as Server. Member order again fixes the vtable slots.
 	/// </summary>
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Runtime.InteropServices.TypeLibTypeFlags)((global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible))))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
 	[global::System.Runtime.InteropServices.GuidAttribute("72AE6731-602E-11D1-BD64-0060B0290178")]
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Reflection.DefaultMemberAttribute("Version")]

@@ -6,7 +6,7 @@ namespace Interop.Pisdk
 	/// match the type library for late-bound callers.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("42C533F1-41B8-4CB2-85BC-D40A78792DF9"), System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface _PIAliasList : System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -16,7 +16,7 @@ namespace Interop.Pisdk
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)(1))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		new System.Collections.IEnumerator GetEnumerator();
 		

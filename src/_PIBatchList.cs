@@ -1,7 +1,7 @@
 namespace Interop.Pisdk
 {
 	[System.Runtime.InteropServices.GuidAttribute("F676149D-0E44-11D3-9EE7-080009DC954F"), System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
 	public interface _PIBatchList : System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -11,7 +11,7 @@ namespace Interop.Pisdk
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)(1))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		new System.Collections.IEnumerator GetEnumerator();
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
