@@ -120,7 +120,7 @@ namespace Interop.Pisdk
 			{
 				// The connection point is found lazily, on the first handler added, and again
 				// after the last handler has been removed.
-				if ((object) m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
@@ -186,7 +186,7 @@ namespace Interop.Pisdk
 			// and delegate.
 			lock (this)
 			{
-				if ((object) m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
@@ -239,7 +239,7 @@ namespace Interop.Pisdk
 			// Same pattern as add_OnEdit, for the OnOpen delegate.
 			lock (this)
 			{
-				if ((object) m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
@@ -833,7 +833,7 @@ namespace Interop.Pisdk
 			// Same lock, lazy connect and advise order as the server provider.
 			lock (this)
 			{
-				if ((object) m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
@@ -887,7 +887,7 @@ namespace Interop.Pisdk
 			// Same pattern as add_OnNewValue, for the OnOverflow delegate.
 			lock (this)
 			{
-				if ((object) m_ConnectionPoint == null)
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}

@@ -16,7 +16,7 @@ namespace Interop.Pisdk
 		{
 			lock (this)
 			{
-				if ((object) m_ConnectionPoint != null)
+				if (m_ConnectionPoint != null)
 				{
 					foreach (_DPointClassesEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
 					{

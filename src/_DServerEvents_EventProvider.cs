@@ -17,7 +17,7 @@ namespace Interop.Pisdk
 		{
 			lock (this)
 			{
-				if ((object) m_ConnectionPoint != null)
+				if (m_ConnectionPoint != null)
 				{
 					foreach (_DServerEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
 					{
