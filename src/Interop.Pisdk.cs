@@ -33,9 +33,6 @@ namespace Interop.Pisdk {
         /// Init
         /// </summary>
         private void Init() {
-            // Parameter ppcpOut to ConnectionPointContainer.FindConnectionPoint is an out-param.  We need
-            // to declare a local to pass in.
-            UCOMIConnectionPoint tempConnectionPoint = null;
             // These bytes form the interface ID of the outgoing event interface that this provider
             // listens on. They must match the server's type library exactly.
             System.Guid tempEventGuid = new System.Guid(new byte[] {
@@ -57,8 +54,7 @@ namespace Interop.Pisdk {
                         178});
             // FindConnectionPoint fails with a COM exception if the container does not expose this
             // event interface. In that case m_ConnectionPoint stays null, and no list is created.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out m_ConnectionPoint);
             // A fresh list is made each time Init runs, because the last removal nulls the
             // previous one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -85,14 +81,12 @@ namespace Interop.Pisdk {
                     // same handler twice therefore produces two callbacks per event, and it takes
                     // two removes to undo them.
                     Interop.Pisdk._DServersEvents_SinkHelper tempsink = new Interop.Pisdk._DServersEvents_SinkHelper();
-                    int tempCookie = 0;
                     // Advise runs before the delegate is stored. If the server refuses the sink,
                     // Advise throws, and nothing is added to the list, so no orphaned cookie is
                     // kept.
-                    m_ConnectionPoint.Advise(tempsink, out tempCookie);
                     // The cookie is the only handle Unadvise accepts later, so it is kept on the
                     // sink itself rather than being looked up again.
-                    tempsink.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempsink, out tempsink.m_dwCookie);
                     tempsink.m_OnEditDelegate = value;
                     m_aEventSinkHelpers.Add(tempsink);
                 }
@@ -157,9 +151,7 @@ namespace Interop.Pisdk {
                         Init();
                     }
                     Interop.Pisdk._DServersEvents_SinkHelper tempsink = new Interop.Pisdk._DServersEvents_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempsink, out tempCookie);
-                    tempsink.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempsink, out tempsink.m_dwCookie);
                     tempsink.m_OnCloseDelegate = value;
                     m_aEventSinkHelpers.Add(tempsink);
                 }
@@ -206,9 +198,7 @@ namespace Interop.Pisdk {
                         Init();
                     }
                     Interop.Pisdk._DServersEvents_SinkHelper tempsink = new Interop.Pisdk._DServersEvents_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempsink, out tempCookie);
-                    tempsink.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempsink, out tempsink.m_dwCookie);
                     tempsink.m_OnOpenDelegate = value;
                     m_aEventSinkHelpers.Add(tempsink);
                 }
@@ -256,9 +246,7 @@ namespace Interop.Pisdk {
                         Init();
                     }
                     Interop.Pisdk._DServersEvents_SinkHelper tempsink = new Interop.Pisdk._DServersEvents_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempsink, out tempCookie);
-                    tempsink.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempsink, out tempsink.m_dwCookie);
                     tempsink.m_OnNewDefaultDelegate = value;
                     m_aEventSinkHelpers.Add(tempsink);
                 }
@@ -306,9 +294,7 @@ namespace Interop.Pisdk {
                         Init();
                     }
                     Interop.Pisdk._DServersEvents_SinkHelper tempsink = new Interop.Pisdk._DServersEvents_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempsink, out tempCookie);
-                    tempsink.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempsink, out tempsink.m_dwCookie);
                     tempsink.m_OnRemoveDelegate = value;
                     m_aEventSinkHelpers.Add(tempsink);
                 }
@@ -355,9 +341,7 @@ namespace Interop.Pisdk {
                         Init();
                     }
                     Interop.Pisdk._DServersEvents_SinkHelper tempsink = new Interop.Pisdk._DServersEvents_SinkHelper();
-                    int tempCookie = 0;
-                    m_ConnectionPoint.Advise(tempsink, out tempCookie);
-                    tempsink.m_dwCookie = tempCookie;
+                    m_ConnectionPoint.Advise(tempsink, out tempsink.m_dwCookie);
                     tempsink.m_OnAddDelegate = value;
                     m_aEventSinkHelpers.Add(tempsink);
                 }
@@ -446,9 +430,6 @@ namespace Interop.Pisdk {
         /// Init
         /// </summary>
         private void Init() {
-            // Parameter ppcpOut to ConnectionPointContainer.FindConnectionPoint is an out-param.  We need
-            // to declare a local to pass in.
-            UCOMIConnectionPoint tempConnectionPoint = null;
             // These bytes form the interface ID of this provider's outgoing event interface. They
             // must match the server's type library.
             System.Guid tempEventGuid = new System.Guid(new byte[] {
@@ -470,8 +451,7 @@ namespace Interop.Pisdk {
                         178});
             // This throws if the container does not offer this event interface. In that case no
             // list is created.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -524,9 +504,6 @@ namespace Interop.Pisdk {
         /// Init
         /// </summary>
         private void Init() {
-            // Parameter ppcpOut to ConnectionPointContainer.FindConnectionPoint is an out-param.  We need
-            // to declare a local to pass in.
-            UCOMIConnectionPoint tempConnectionPoint = null;
             // This is the event interface ID. It must match the server's type library byte for
             // byte.
             System.Guid tempEventGuid = new System.Guid(new byte[] {
@@ -548,8 +525,7 @@ namespace Interop.Pisdk {
                         178});
             // The lookup throws if the container lacks this interface, and then the fields stay
             // unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -602,9 +578,6 @@ namespace Interop.Pisdk {
         /// Init
         /// </summary>
         private void Init() {
-            // Parameter ppcpOut to ConnectionPointContainer.FindConnectionPoint is an out-param.  We need
-            // to declare a local to pass in.
-            UCOMIConnectionPoint tempConnectionPoint = null;
             // This is the event interface ID. It must match the server's type library byte for
             // byte.
             System.Guid tempEventGuid = new System.Guid(new byte[] {
@@ -626,8 +599,7 @@ namespace Interop.Pisdk {
                         178});
             // The lookup throws if the container lacks this interface, and then the fields stay
             // unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -680,9 +652,6 @@ namespace Interop.Pisdk {
         /// Init
         /// </summary>
         private void Init() {
-            // Parameter ppcpOut to ConnectionPointContainer.FindConnectionPoint is an out-param.  We need
-            // to declare a local to pass in.
-            UCOMIConnectionPoint tempConnectionPoint = null;
             // This is the event interface ID. It must match the server's type library byte for
             // byte.
             System.Guid tempEventGuid = new System.Guid(new byte[] {
@@ -704,8 +673,7 @@ namespace Interop.Pisdk {
                         178});
             // The lookup throws if the container lacks this interface, and then the fields stay
             // unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -758,9 +726,6 @@ namespace Interop.Pisdk {
         /// Init
         /// </summary>
         private void Init() {
-            // Parameter ppcpOut to ConnectionPointContainer.FindConnectionPoint is an out-param.  We need
-            // to declare a local to pass in.
-            UCOMIConnectionPoint tempConnectionPoint = null;
             // This is the event interface ID. It must match the server's type library byte for
             // byte.
             System.Guid tempEventGuid = new System.Guid(new byte[] {
@@ -782,8 +747,7 @@ namespace Interop.Pisdk {
                         178});
             // The lookup throws if the container lacks this interface, and then the fields stay
             // unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempEventGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

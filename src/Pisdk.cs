@@ -97,12 +97,10 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{100, 169, 7, 178, 160, 243, 210, 17, 189, 113, 0, 192, 79, 119, 158, 178});
 			// The connection point comes back through an out parameter; it is held until the last
 			// handler is removed.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			// A new list is made each time, so sinks from an earlier connection are never mixed
 			// with the new one.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -127,12 +125,10 @@ namespace Interop.Pisdk
 				// Each handler gets its own sink with its own cookie; only one delegate field is
 				// set, the rest stay null.
 				_DServerEvents_SinkHelper tmpSinkHelper = new _DServerEvents_SinkHelper();
-				int cookie = 0;
 				// Advise hands the sink to the COM source before its delegate is set, so an event
 				// raised in that gap reaches the sink with a null delegate and is dropped by the
 				// sink's null check.
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-				tmpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 				tmpSinkHelper.m_OnEditDelegate = h;
 				// The list keeps the sink alive on the managed side and is the only record of its
 				// cookie, which remove needs to unadvise it.
@@ -191,9 +187,7 @@ namespace Interop.Pisdk
 					Init();
 				}
 				_DServerEvents_SinkHelper tmpSinkHelper = new _DServerEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-				tmpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 				tmpSinkHelper.m_OnCloseDelegate = h;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
@@ -244,9 +238,7 @@ namespace Interop.Pisdk
 					Init();
 				}
 				_DServerEvents_SinkHelper tmpSinkHelper = new _DServerEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-				tmpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 				tmpSinkHelper.m_OnOpenDelegate = h;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
@@ -341,10 +333,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{115, 169, 7, 178, 160, 243, 210, 17, 189, 113, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -404,10 +394,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{38, 252, 189, 229, 100, 244, 210, 17, 189, 114, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -467,10 +455,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{112, 169, 7, 178, 160, 243, 210, 17, 189, 113, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -530,10 +516,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{44, 252, 189, 229, 100, 244, 210, 17, 189, 114, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -593,10 +577,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{122, 169, 7, 178, 160, 243, 210, 17, 189, 113, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -656,10 +638,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{32, 252, 189, 229, 100, 244, 210, 17, 189, 114, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -719,10 +699,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{41, 252, 189, 229, 100, 244, 210, 17, 189, 114, 0, 192, 79, 119, 158, 178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
@@ -817,10 +795,8 @@ namespace Interop.Pisdk
 		/// </summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint TmpConnectionPoint = null;
 			System.Guid tmpRiid = new System.Guid(new byte[]{210, 159, 103, 158, 140, 222, 211, 17, 133, 63, 0, 192, 79, 69, 209, 218});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out TmpConnectionPoint);
-			m_ConnectionPoint = TmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRiid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -838,10 +814,8 @@ namespace Interop.Pisdk
 					Init();
 				}
 				_DEventPipeEvents_SinkHelper tmpSinkHelper = new _DEventPipeEvents_SinkHelper();
-				int cookie = 0;
 				// The sink is live as soon as Advise returns, before its delegate is set.
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-				tmpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 				tmpSinkHelper.m_OnNewValueDelegate = h;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
@@ -892,9 +866,7 @@ namespace Interop.Pisdk
 					Init();
 				}
 				_DEventPipeEvents_SinkHelper tmpSinkHelper = new _DEventPipeEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-				tmpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 				tmpSinkHelper.m_OnOverflowDelegate = h;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
